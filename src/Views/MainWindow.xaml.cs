@@ -14,12 +14,12 @@ namespace WpfApplication1.Views
         }
 
         /// <summary>
-        /// Fires both on focus gain and on focus loss, so the message is sent in both cases.
+        /// Fires both on focus gain and on focus loss; the message is sent on gain alone.
         /// </summary>
         private void Pane_IsKeyboardFocusWithinChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
             // The pane's x:Name is the token, so it must match a key registered by the ribbon.
-            Messenger.Default.Send("Just do it.", (sender as ContentPane).Name);
+            if ((bool)e.NewValue) Messenger.Default.Send("Just do it.", (sender as ContentPane).Name);
         }
     }
 }
